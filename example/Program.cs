@@ -21,10 +21,10 @@ static class Program
         Application.Run(form);
     }
 
-    // The sender of Run is the start button, whose Parent is its StepControl.
+    // The sender of Run is the StepControl whose start button was clicked.
     static void Pass(object sender, EventArgs e)
     {
-        var step = (StepControl)((Control)sender).Parent;
+        var step = (StepControl)sender;
         step.Result = "通过";
         step.ResultColor = Color.Green;
         step.StateColor = Color.Green;

@@ -93,8 +93,7 @@ namespace OBSAREL.Controls
             RunEventHandler handler = Run;
             if (handler != null)
             {
-                // The sender is the start button, not this StepControl.
-                handler(sender, e);
+                handler(this, e);
             }
         }
 

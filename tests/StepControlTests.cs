@@ -25,7 +25,7 @@ public class StepControlTests
         var step = new StepControl();
         var button = (Button)step.Controls["btnRun"];
         int first = 0, second = 0;
-        step.Run += (sender, e) => { first++; Assert.Same(button, sender); };
+        step.Run += (sender, e) => { first++; Assert.Same(step, sender); };
         step.Run += (sender, e) => second++;
 
         button.PerformClick();
